@@ -1,0 +1,9 @@
+#pragma warning disable 0414, 1591, 8981
+#region Designer generated code
+
+using grpc = global::Grpc.Core;
+
+namespace App.Grpc.Protobuf.HelpDesk.v0102 {
+
+}
+#endregion
