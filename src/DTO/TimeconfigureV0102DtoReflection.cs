@@ -1,3 +1,4 @@
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
 namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
@@ -82,4 +83,105 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     }
     #endregion
   }
+
+  #region Messages
+  public sealed class CreateTimeConfigureItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateTimeConfigureItemRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeconfigureV0102DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    public string Name { get; set; } = "";
+    public string TimeConfigureOffset { get; set; } = "";
+  }
+
+  public sealed class UpdateTimeConfigureItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateTimeConfigureItemRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeconfigureV0102DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; } = "";
+    public string TimeConfigureOffset { get; set; } = "";
+  }
+
+  public sealed class CreateTimeConfigureRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateTimeConfigureRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeconfigureV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string Name { get; set; } = "";
+    public string TimeConfigureOffset { get; set; } = "";
+  }
+
+  public sealed class UpdateTimeConfigureRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateTimeConfigureRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeconfigureV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; } = "";
+    public string TimeConfigureOffset { get; set; } = "";
+  }
+
+  public sealed class TimeConfigurePageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<TimeConfigurePageResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeconfigureV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeConfigureResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeConfigureResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+
+  public sealed class TimeConfigureListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<TimeConfigureListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeconfigureV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeConfigureResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeConfigureResV0102>();
+  }
+
+  public sealed class TimeConfigureResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<TimeConfigureResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeconfigureV0102DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; } = "";
+    public string TimeConfigureOffset { get; set; } = "";
+  }
+
+  public sealed class TimeConfigureListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<TimeConfigureListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeconfigureV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeConfigureListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+  }
+
+  public sealed class TimeConfigureResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<TimeConfigureResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeconfigureV0102DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeConfigureResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+  }
+
+  public sealed class TimeConfigurePageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<TimeConfigurePageResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeconfigureV0102DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.TimeConfigurePageResV0102 Data { get; set; }
+  }
+
+  #endregion
 }
