@@ -4,6 +4,7 @@
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
+using pbwkt = global::Google.Protobuf.WellKnownTypes;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
 
@@ -417,6 +418,567 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     }
     #endregion
   }
+
+  #region Messages
+  public sealed class AddResoulationRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<AddResoulationRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Resooulation { get; set; }
+    public int? StatusResoulation { get; set; }
+    public string ResoulationDate { get; set; }
+  }
+
+  public sealed class RestrictTechnicianAccessRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RestrictTechnicianAccessRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string RestrictTechnicianId { get; set; }
+  }
+
+  public sealed class ChangeManagementApplyStatusRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ChangeManagementApplyStatusRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string ChangeManagementApplyStatus { get; set; }
+    public string ChangeManagementApplyComment { get; set; }
+    public string CmTestStatus { get; set; }
+    public string CmTestComment { get; set; }
+    public string CmDeployStatus { get; set; }
+    public string CmRequesterComment { get; set; }
+  }
+
+  public sealed class CloseIncidentV2RequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CloseIncidentV2RequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Resooulation { get; set; }
+  }
+
+  public sealed class ReopenIncidentRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ReopenIncidentRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Reason { get; set; }
+  }
+
+  public sealed class ChangeStatusRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ChangeStatusRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string StatusId { get; set; } = "";
+  }
+
+  public sealed class AssignIncidenttoTechnicanRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<AssignIncidenttoTechnicanRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string TechnicanId { get; set; }
+  }
+
+  public sealed class UpdateIncidentRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateIncidentRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Subject { get; set; } = "";
+    public string Description { get; set; } = "";
+    public pbc::RepeatedField<string> Attatchement { get; } = new pbc::RepeatedField<string>();
+    public pbwkt::Timestamp CreateDate { get; set; }
+    public pbwkt::Timestamp ResponsedDate { get; set; }
+    public pbwkt::Timestamp DueDate { get; set; }
+    public string ProrityId { get; set; } = "";
+    public string StatusId { get; set; }
+    public string TechnicanId { get; set; }
+    public string SiteId { get; set; }
+    public string CategoryId { get; set; } = "";
+    public string SubCategoryId { get; set; }
+    public string RequesterId { get; set; }
+    public string UrgencyId { get; set; } = "";
+    public string ImpactId { get; set; } = "";
+    public string RequestTypeId { get; set; } = "";
+    public string Note { get; set; }
+    public string ModeId { get; set; }
+    public string Resooulation { get; set; }
+    public int? RequestNO { get; set; }
+    public string ChangeId { get; set; }
+    public bool? ChangeState { get; set; }
+    public int? StatusApprove { get; set; }
+    public int? StatusResoulation { get; set; }
+    public string ImpactDetails { get; set; }
+    public string Completed { get; set; }
+    public string ResoulationDate { get; set; }
+    public string Url { get; set; }
+    public string ActualDate { get; set; }
+    public string CompanyId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string EstimatedResolutionDate { get; set; }
+    public string RestrictTechnicianId { get; set; }
+    public string ChangeManagementTechnicianId { get; set; }
+    public string ChangeManagementApplyStatus { get; set; }
+    public pbwkt::Struct AdditionalFields { get; set; }
+  }
+
+  public sealed class CreateIncidentRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateIncidentRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    public string Subject { get; set; } = "";
+    public string Description { get; set; } = "";
+    public pbc::RepeatedField<string> Attatchement { get; } = new pbc::RepeatedField<string>();
+    public string ProrityId { get; set; } = "";
+    public string StatusId { get; set; }
+    public string TechnicanId { get; set; }
+    public string SiteId { get; set; }
+    public string CategoryId { get; set; } = "";
+    public string SubCategoryId { get; set; }
+    public string RequesterId { get; set; }
+    public string UrgencyId { get; set; } = "";
+    public string ImpactId { get; set; } = "";
+    public string RequestTypeId { get; set; } = "";
+    public string Note { get; set; }
+    public string ModeId { get; set; }
+    public string Resooulation { get; set; }
+    public int? RequestNO { get; set; }
+    public string ChangeId { get; set; }
+    public bool? ChangeState { get; set; }
+    public int? StatusApprove { get; set; }
+    public int? StatusResoulation { get; set; }
+    public string ImpactDetails { get; set; }
+    public string Completed { get; set; }
+    public string ResoulationDate { get; set; }
+    public string Url { get; set; }
+    public string ActualDate { get; set; }
+    public string CompanyId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string EstimatedResolutionDate { get; set; }
+    public string RestrictTechnicianId { get; set; }
+    public string ChangeManagementTechnicianId { get; set; }
+    public string ChangeManagementApplyStatus { get; set; }
+    public pbwkt::Struct AdditionalFields { get; set; }
+  }
+
+  public sealed class GetIncidentByDateRequest : global::App.Grpc.Protobuf.DescriptorMessage<GetIncidentByDateRequest> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    public string CreateDate { get; set; } = "";
+  }
+
+  public sealed class IncidentPageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentPageResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[10]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+
+  public sealed class IncidentListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[11]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentResV0102>();
+  }
+
+  public sealed class GetStatusForCategoryListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetStatusForCategoryListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[12]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetStatusForCategoryResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetStatusForCategoryResV0102>();
+  }
+
+  public sealed class GetIncidentCountForTechnicanListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetIncidentCountForTechnicanListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[13]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetIncidentCountForTechnicanResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetIncidentCountForTechnicanResV0102>();
+  }
+
+  public sealed class GetStatusForPriorityListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetStatusForPriorityListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[14]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetStatusForPriorityResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetStatusForPriorityResV0102>();
+  }
+
+  public sealed class GetIncidentDueDateForTechnicanListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetIncidentDueDateForTechnicanListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[15]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetIncidentDueDateForTechnicanResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetIncidentDueDateForTechnicanResV0102>();
+  }
+
+  public sealed class GetStatusForTechnicanListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetStatusForTechnicanListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[16]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetStatusForTechnicanResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetStatusForTechnicanResV0102>();
+  }
+
+  public sealed class GetStatusForModeListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetStatusForModeListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[17]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetStatusForModeResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetStatusForModeResV0102>();
+  }
+
+  public sealed class UnAsignOpenIncidentListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UnAsignOpenIncidentListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[18]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.UnAsignOpenIncidentResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.UnAsignOpenIncidentResV0102>();
+  }
+
+  public sealed class IncidentResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[19]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Subject { get; set; } = "";
+    public string Description { get; set; } = "";
+    public pbc::RepeatedField<string> Attatchement { get; } = new pbc::RepeatedField<string>();
+    public pbwkt::Timestamp CreateDate { get; set; }
+    public pbwkt::Timestamp ResponsedDate { get; set; }
+    public pbwkt::Timestamp DueDate { get; set; }
+    public string ProrityId { get; set; } = "";
+    public string StatusId { get; set; }
+    public string TechnicanId { get; set; }
+    public string SiteId { get; set; }
+    public string CategoryId { get; set; } = "";
+    public string SubCategoryId { get; set; }
+    public string RequesterId { get; set; }
+    public string UrgencyId { get; set; } = "";
+    public string ImpactId { get; set; } = "";
+    public string RequestTypeId { get; set; } = "";
+    public string Note { get; set; }
+    public string ModeId { get; set; }
+    public string Resooulation { get; set; }
+    public int? RequestNO { get; set; }
+    public string ChangeId { get; set; }
+    public bool? ChangeState { get; set; }
+    public int? StatusApprove { get; set; }
+    public int? StatusResoulation { get; set; }
+    public string ImpactDetails { get; set; }
+    public string Completed { get; set; }
+    public string ResoulationDate { get; set; }
+    public string Url { get; set; }
+    public string ActualDate { get; set; }
+    public string CompanyId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string EstimatedResolutionDate { get; set; }
+    public string RestrictTechnicianId { get; set; }
+    public string ChangeManagementTechnicianId { get; set; }
+    public string ChangeManagementApplyStatus { get; set; }
+    public string ChangeManagementApplyComment { get; set; }
+    public string CreatedBy { get; set; }
+    public string CmTesterId { get; set; }
+    public string CmTestStatus { get; set; }
+    public string CmTestComment { get; set; }
+    public string CmTestedAt { get; set; }
+    public string CmDeployerId { get; set; }
+    public string CmDeployStatus { get; set; }
+    public string CmDeployedAt { get; set; }
+    public string CmProvidedSolutions { get; set; }
+    public string CmCategory { get; set; }
+    public string CmRequesterComment { get; set; }
+    public string CmInitiatorId { get; set; }
+    public string CmCreateDate { get; set; }
+    public string CmCioApproverId { get; set; }
+    public string CmCioStatus { get; set; }
+    public string CmCioActionAt { get; set; }
+    public pbwkt::Struct AdditionalFields { get; set; }
+  }
+
+  public sealed class GetIncidentCountForTechnicanResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetIncidentCountForTechnicanResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[22]; }
+    }
+
+    public string TechnicanId { get; set; } = "";
+    public string RequesterId { get; set; } = "";
+    public int IncidentCount { get; set; }
+  }
+
+  public sealed class GetStatusForTechnicanResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetStatusForTechnicanResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[23]; }
+    }
+
+    public string TechnicanId { get; set; } = "";
+    public string CreateDate { get; set; } = "";
+    public string Open { get; set; }
+    public string Close { get; set; }
+    public string OnHold { get; set; }
+    public string Cancel { get; set; }
+    public string Resolved { get; set; }
+    public string InProgress { get; set; }
+    public string DueDate { get; set; }
+  }
+
+  public sealed class GetStatusForModeResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetStatusForModeResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[24]; }
+    }
+
+    public string ModeId { get; set; }
+    public string CreateDate { get; set; } = "";
+    public string Open { get; set; }
+    public string Close { get; set; }
+    public string OnHold { get; set; }
+    public string Cancel { get; set; }
+    public string Resolved { get; set; }
+    public string InProgress { get; set; }
+    public string DueDate { get; set; }
+  }
+
+  public sealed class GetStatusForPriorityResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetStatusForPriorityResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[25]; }
+    }
+
+    public string PriorityId { get; set; } = "";
+    public string CreateDate { get; set; } = "";
+    public string Open { get; set; }
+    public string Close { get; set; }
+    public string OnHold { get; set; }
+    public string Cancel { get; set; }
+    public string Resolved { get; set; }
+    public string InProgress { get; set; }
+    public string DueDate { get; set; }
+  }
+
+  public sealed class GetIncidentDueDateForTechnicanResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetIncidentDueDateForTechnicanResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[26]; }
+    }
+
+    public string TechnicanId { get; set; } = "";
+    public string CreateDate { get; set; } = "";
+    public string Open { get; set; }
+    public string OnHold { get; set; }
+    public string InProgress { get; set; }
+    public string DueDate { get; set; }
+  }
+
+  public sealed class IncidentListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[27]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class GetStatusForCategoryListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetStatusForCategoryListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[28]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetStatusForCategoryListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class GetIncidentCountForTechnicanListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetIncidentCountForTechnicanListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[29]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetIncidentCountForTechnicanListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class GetStatusForTechnicanListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetStatusForTechnicanListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[30]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetStatusForTechnicanListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class GetStatusForModeListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetStatusForModeListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[31]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetStatusForModeListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class UnAsignOpenIncidentListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UnAsignOpenIncidentListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[32]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.UnAsignOpenIncidentListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class GetStatusForPriorityListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetStatusForPriorityListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[33]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetStatusForPriorityListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class GetIncidentDueDateForTechnicanListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<GetIncidentDueDateForTechnicanListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[34]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.GetIncidentDueDateForTechnicanListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class IncidentResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[35]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class UnAsignOpenIncidentResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UnAsignOpenIncidentResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[36]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.UnAsignOpenIncidentResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class IncidentPageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentPageResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[37]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentPageResV0102 Data { get; set; }
+  }
+
+  public sealed class IncidentKanbanResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentKanbanResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[38]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Subject { get; set; } = "";
+    public string RequesterId { get; set; }
+    public string StatusId { get; set; }
+    public pbwkt::Timestamp CreateDate { get; set; }
+    public string EstimatedResolutionDate { get; set; }
+    public string ProrityId { get; set; } = "";
+    public string TechnicanId { get; set; }
+    public int? RequestNO { get; set; }
+    public int? StatusResoulation { get; set; }
+    public string UrgencyId { get; set; } = "";
+    public string ImpactId { get; set; } = "";
+    public string CategoryId { get; set; } = "";
+    public string SubCategoryId { get; set; }
+    public string CompanyId { get; set; }
+    public pbwkt::Timestamp ResponsedDate { get; set; }
+    public string RequestTypeId { get; set; } = "";
+    public int? StatusApprove { get; set; }
+    public string Resooulation { get; set; }
+    public string ResoulationDate { get; set; }
+    public string CreatedBy { get; set; }
+    public pbwkt::Struct AdditionalFields { get; set; }
+  }
+
+  public sealed class IncidentKanbanListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentKanbanListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[39]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentKanbanResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentKanbanResV0102>();
+  }
+
+  public sealed class IncidentKanbanListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentKanbanListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentV0102DtoReflection.Descriptor.MessageTypes[40]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentKanbanListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

@@ -7,6 +7,7 @@ public class SchemaTests
 {
     [Theory]
     [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.TimeconfigureV0102Reflection))]
+    [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.IncidentV0102Reflection))]
     public void ServiceDescriptorLoadsAndEveryMethodTypeHasItsClass(System.Type reflection)
     {
         var file = (FileDescriptor)reflection.GetProperty("Descriptor")!.GetValue(null)!;
