@@ -184,6 +184,174 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     }
     #endregion
   }
+
+  #region Messages
+  public sealed class ChangeStateApprovalForIncidentRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ChangeStateApprovalForIncidentRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalforincidentV0102DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    public string Id { get; set; } = "";
+    public int? IsApproveStatus { get; set; }
+  }
+
+  public sealed class CreateApprovalForIncidentItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateApprovalForIncidentItemRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalforincidentV0102DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public string Describtion { get; set; }
+    public int Sequence { get; set; }
+    public string TechnicanId { get; set; }
+    public string ApprovalId { get; set; }
+    public string IncidentId { get; set; } = "";
+    public bool? IsAprove { get; set; }
+    public bool? IsNotify { get; set; }
+    public int? IsApproveStatus { get; set; }
+    public string ApprovedBy { get; set; }
+  }
+
+  public sealed class UpdateApprovalForIncidentItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateApprovalForIncidentItemRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalforincidentV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Describtion { get; set; }
+    public int Sequence { get; set; }
+    public string TechnicanId { get; set; }
+    public string ApprovalId { get; set; }
+    public string IncidentId { get; set; } = "";
+    public bool? IsAprove { get; set; }
+    public bool? IsNotify { get; set; }
+    public int? IsApproveStatus { get; set; }
+    public string ApprovedBy { get; set; }
+  }
+
+  public sealed class AddAprovalRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<AddAprovalRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalforincidentV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public string ApprovalId { get; set; }
+    public string IncidentId { get; set; } = "";
+    public string ApprovedBy { get; set; }
+    public string ChangeManagementTechnicianId { get; set; }
+    public string CmTesterId { get; set; }
+    public string CmDeployerId { get; set; }
+    public string CmProvidedSolutions { get; set; }
+    public string CmCategory { get; set; }
+  }
+
+  public sealed class ApprovalForIncidentListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalForIncidentListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalforincidentV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalForIncidentResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalForIncidentResV0102>();
+  }
+
+  public sealed class ApprovalIncidentListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalIncidentListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalforincidentV0102DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalIncidentResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalIncidentResV0102>();
+  }
+
+  public sealed class ApprovalForIncidentResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalForIncidentResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalforincidentV0102DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Describtion { get; set; }
+    public int Sequence { get; set; }
+    public string TechnicanId { get; set; }
+    public string ApprovalId { get; set; }
+    public string IncidentId { get; set; } = "";
+    public bool? IsAprove { get; set; }
+    public bool? IsNotify { get; set; }
+    public int? IsApproveStatus { get; set; }
+    public string ApprovedBy { get; set; }
+    public string CreatedBy { get; set; }
+    public string CreatedAt { get; set; }
+    public string LastModified { get; set; }
+    public string LastModifiedBy { get; set; }
+  }
+
+  public sealed class ApprovalIncidentResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalIncidentResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalforincidentV0102DtoReflection.Descriptor.MessageTypes[10]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Describtion { get; set; }
+    public int Sequence { get; set; }
+    public string TechnicanId { get; set; }
+    public string ApprovalId { get; set; }
+    public string IncidentId { get; set; } = "";
+    public bool? IsAprove { get; set; }
+    public bool? IsNotify { get; set; }
+    public int? IsApproveStatus { get; set; }
+    public string ApprovedBy { get; set; }
+    public string CreatedAt { get; set; }
+    public string CreatedBy { get; set; }
+    public string LastModified { get; set; }
+    public string LastModifiedBy { get; set; }
+  }
+
+  public sealed class ApprovalForIncidentListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalForIncidentListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalforincidentV0102DtoReflection.Descriptor.MessageTypes[11]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalForIncidentListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class ApprovalIncidentListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalIncidentListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalforincidentV0102DtoReflection.Descriptor.MessageTypes[12]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalIncidentListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class ApprovalForIncidentResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalForIncidentResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalforincidentV0102DtoReflection.Descriptor.MessageTypes[13]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalForIncidentResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class ApprovalForIncidentPageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalForIncidentPageResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalforincidentV0102DtoReflection.Descriptor.MessageTypes[14]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalForIncidentPageResV0102 Data { get; set; }
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

@@ -109,6 +109,107 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     #endregion
 
   }
+
+  #region Messages
+  public sealed class UpdateApprovalForTechnicanItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateApprovalForTechnicanItemRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalfortechnicanV0102DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Describtion { get; set; } = "";
+    public int Sequence { get; set; }
+    public string TechnicanId { get; set; } = "";
+    public string ApprovalId { get; set; } = "";
+    public bool? IsAprove { get; set; }
+    public bool? IsNotify { get; set; }
+  }
+
+  public sealed class CreateApprovalForTechnicanRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateApprovalForTechnicanRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalfortechnicanV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string Describtion { get; set; } = "";
+    public int Sequence { get; set; }
+    public string TechnicanId { get; set; } = "";
+    public string ApprovalId { get; set; } = "";
+    public bool? IsAprove { get; set; }
+    public bool? IsNotify { get; set; }
+  }
+
+  public sealed class UpdateApprovalForTechnicanRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateApprovalForTechnicanRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalfortechnicanV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Describtion { get; set; } = "";
+    public int Sequence { get; set; }
+    public string TechnicanId { get; set; } = "";
+    public string ApprovalId { get; set; } = "";
+    public bool? IsAprove { get; set; }
+    public bool? IsNotify { get; set; }
+  }
+
+  public sealed class ApprovalForTechnicanPageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalForTechnicanPageResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalfortechnicanV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalForTechnicanResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalForTechnicanResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+
+  public sealed class ApprovalForTechnicanListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalForTechnicanListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalfortechnicanV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalForTechnicanResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalForTechnicanResV0102>();
+  }
+
+  public sealed class ApprovalForTechnicanResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalForTechnicanResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalfortechnicanV0102DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Describtion { get; set; } = "";
+    public int Sequence { get; set; }
+    public string TechnicanId { get; set; } = "";
+    public string ApprovalId { get; set; } = "";
+    public bool? IsAprove { get; set; }
+    public bool? IsNotify { get; set; }
+  }
+
+  public sealed class ApprovalForTechnicanListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalForTechnicanListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalfortechnicanV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalForTechnicanListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class ApprovalForTechnicanResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ApprovalForTechnicanResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalfortechnicanV0102DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ApprovalForTechnicanResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

@@ -8,6 +8,8 @@ public class SchemaTests
     [Theory]
     [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.TimeconfigureV0102Reflection))]
     [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.IncidentV0102Reflection))]
+    [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.ApprovalforincidentV0102Reflection))]
+    [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.ApprovalfortechnicanV0102Reflection))]
     public void ServiceDescriptorLoadsAndEveryMethodTypeHasItsClass(System.Type reflection)
     {
         var file = (FileDescriptor)reflection.GetProperty("Descriptor")!.GetValue(null)!;
