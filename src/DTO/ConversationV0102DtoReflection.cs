@@ -177,6 +177,203 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     }
     #endregion
   }
+
+  #region Messages
+  public sealed class CreateConversationItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateConversationItemRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public string From { get; set; }
+    public string To { get; set; } = "";
+    public string Subject { get; set; }
+    public string Body { get; set; } = "";
+    public pbc::RepeatedField<string> Attachment { get; } = new pbc::RepeatedField<string>();
+    public string SendDate { get; set; }
+    public pbc::RepeatedField<string> Forward { get; } = new pbc::RepeatedField<string>();
+    public string RequesterId { get; set; }
+    public string IncidentId { get; set; }
+    public bool? ShowRequester { get; set; }
+  }
+
+  public sealed class UpdateConversationItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateConversationItemRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string From { get; set; }
+    public string To { get; set; } = "";
+    public string Subject { get; set; }
+    public string Body { get; set; } = "";
+    public pbc::RepeatedField<string> Attachment { get; } = new pbc::RepeatedField<string>();
+    public string SendDate { get; set; }
+    public pbc::RepeatedField<string> Forward { get; } = new pbc::RepeatedField<string>();
+    public string RequesterId { get; set; }
+    public string IncidentId { get; set; }
+    public bool? ShowRequester { get; set; }
+  }
+
+  public sealed class CreateConversationRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateConversationRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public string From { get; set; }
+    public string To { get; set; } = "";
+    public string Subject { get; set; }
+    public string Body { get; set; } = "";
+    public pbc::RepeatedField<string> Attachment { get; } = new pbc::RepeatedField<string>();
+    public string SendDate { get; set; }
+    public pbc::RepeatedField<string> Forward { get; } = new pbc::RepeatedField<string>();
+    public string RequesterId { get; set; }
+    public string IncidentId { get; set; }
+    public bool? ShowRequester { get; set; }
+  }
+
+  public sealed class UpdateConversationRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateConversationRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string From { get; set; }
+    public string To { get; set; } = "";
+    public string Subject { get; set; }
+    public string Body { get; set; } = "";
+    public pbc::RepeatedField<string> Attachment { get; } = new pbc::RepeatedField<string>();
+    public string SendDate { get; set; }
+    public pbc::RepeatedField<string> Forward { get; } = new pbc::RepeatedField<string>();
+    public string RequesterId { get; set; }
+    public string IncidentId { get; set; }
+    public bool? ShowRequester { get; set; }
+  }
+
+  public sealed class ReplayConversationRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ReplayConversationRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public string ConversationId { get; set; } = "";
+    public string From { get; set; }
+    public string To { get; set; }
+    public string Subject { get; set; }
+    public string Body { get; set; } = "";
+    public pbc::RepeatedField<string> Attachment { get; } = new pbc::RepeatedField<string>();
+    public string SendDate { get; set; } = "";
+    public pbc::RepeatedField<string> Forward { get; } = new pbc::RepeatedField<string>();
+    public string RequesterId { get; set; }
+    public string IncidentId { get; set; }
+    public bool? ShowRequester { get; set; }
+  }
+
+  public sealed class ReplayConversationResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ReplayConversationResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string ConversationId { get; set; } = "";
+    public string From { get; set; }
+    public string To { get; set; }
+    public string Subject { get; set; }
+    public string Body { get; set; } = "";
+    public pbc::RepeatedField<string> Attachment { get; } = new pbc::RepeatedField<string>();
+    public string SendDate { get; set; } = "";
+    public pbc::RepeatedField<string> Forward { get; } = new pbc::RepeatedField<string>();
+    public string RequesterId { get; set; }
+    public string IncidentId { get; set; }
+    public string CreatedAt { get; set; }
+  }
+
+  public sealed class ConversationPageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ConversationPageResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+
+  public sealed class ConversationListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ConversationListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationResV0102>();
+  }
+
+  public sealed class ConversationResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ConversationResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string From { get; set; }
+    public string To { get; set; } = "";
+    public string Subject { get; set; }
+    public string Body { get; set; } = "";
+    public pbc::RepeatedField<string> Attachment { get; } = new pbc::RepeatedField<string>();
+    public string SendDate { get; set; }
+    public pbc::RepeatedField<string> Forward { get; } = new pbc::RepeatedField<string>();
+    public string RequesterId { get; set; }
+    public string IncidentId { get; set; }
+    public bool? ShowRequester { get; set; }
+    public string ConversationId { get; set; }
+    public string CreatedAt { get; set; }
+  }
+
+  public sealed class ConversationListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ConversationListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[10]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class ConversationResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ConversationResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[11]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class ReplayConversationResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ReplayConversationResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[12]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ReplayConversationResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class ConversationPageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ConversationPageResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationV0102DtoReflection.Descriptor.MessageTypes[13]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ConversationPageResV0102 Data { get; set; }
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

@@ -140,6 +140,161 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     }
     #endregion
   }
+
+  #region Messages
+  public sealed class CreateDomainItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateDomainItemRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainV0102DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    public string Name { get; set; } = "";
+    public string Description { get; set; }
+    public string Type { get; set; } = "";
+    public string RequesterId { get; set; } = "";
+    public string DeptartmentId { get; set; } = "";
+    public string SiteId { get; set; } = "";
+    public string PriorityId { get; set; } = "";
+    public string StatusId { get; set; }
+    public int EstemateHours { get; set; }
+    public int ActualHours { get; set; }
+    public string EstemateCost { get; set; } = "";
+    public string ActualCost { get; set; } = "";
+    public int CompletetdPercentage { get; set; }
+    public string SchaualStart { get; set; } = "";
+    public string SchaualEnd { get; set; } = "";
+    public string ActualStart { get; set; } = "";
+    public string ActualEnd { get; set; } = "";
+    public string ProjectEnd { get; set; } = "";
+  }
+
+  public sealed class CreateDomainRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateDomainRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string Name { get; set; } = "";
+    public string Description { get; set; }
+    public string Type { get; set; } = "";
+    public string RequesterId { get; set; } = "";
+    public string DeptartmentId { get; set; } = "";
+    public string SiteId { get; set; } = "";
+    public string PriorityId { get; set; } = "";
+    public string StatusId { get; set; }
+    public int EstemateHours { get; set; }
+    public int ActualHours { get; set; }
+    public string EstemateCost { get; set; } = "";
+    public string ActualCost { get; set; } = "";
+    public int CompletetdPercentage { get; set; }
+    public string SchaualStart { get; set; } = "";
+    public string SchaualEnd { get; set; } = "";
+    public string ActualStart { get; set; } = "";
+    public string ActualEnd { get; set; } = "";
+    public string ProjectEnd { get; set; } = "";
+  }
+
+  public sealed class UpdateDomainRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateDomainRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; } = "";
+    public string Description { get; set; }
+    public string Type { get; set; } = "";
+    public string RequesterId { get; set; } = "";
+    public string DeptartmentId { get; set; } = "";
+    public string SiteId { get; set; } = "";
+    public string PriorityId { get; set; } = "";
+    public string StatusId { get; set; }
+    public int EstemateHours { get; set; }
+    public int ActualHours { get; set; }
+    public string EstemateCost { get; set; } = "";
+    public string ActualCost { get; set; } = "";
+    public int CompletetdPercentage { get; set; }
+    public string SchaualStart { get; set; } = "";
+    public string SchaualEnd { get; set; } = "";
+    public string ActualStart { get; set; } = "";
+    public string ActualEnd { get; set; } = "";
+    public string ProjectEnd { get; set; } = "";
+  }
+
+  public sealed class DomainPageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<DomainPageResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+
+  public sealed class DomainListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<DomainListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainResV0102>();
+  }
+
+  public sealed class DomainResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<DomainResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainV0102DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; } = "";
+    public string Description { get; set; }
+    public string Type { get; set; } = "";
+    public string RequesterId { get; set; } = "";
+    public string DeptartmentId { get; set; } = "";
+    public string SiteId { get; set; } = "";
+    public string PriorityId { get; set; } = "";
+    public string StatusId { get; set; }
+    public int EstemateHours { get; set; }
+    public int ActualHours { get; set; }
+    public string EstemateCost { get; set; } = "";
+    public string ActualCost { get; set; } = "";
+    public int CompletetdPercentage { get; set; }
+    public string SchaualStart { get; set; } = "";
+    public string SchaualEnd { get; set; } = "";
+    public string ActualStart { get; set; } = "";
+    public string ActualEnd { get; set; } = "";
+    public string ProjectEnd { get; set; } = "";
+  }
+
+  public sealed class DomainListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<DomainListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+  }
+
+  public sealed class DomainResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<DomainResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainV0102DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+  }
+
+  public sealed class DomainPageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<DomainPageResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainV0102DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.DomainPageResV0102 Data { get; set; }
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

@@ -4,6 +4,7 @@
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
+using pbwkt = global::Google.Protobuf.WellKnownTypes;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
 
@@ -137,6 +138,114 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     }
     #endregion
   }
+
+  #region Messages
+  public sealed class CreateHistoryItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateHistoryItemRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryV0102DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    public string Operation { get; set; } = "";
+    public string Description { get; set; } = "";
+    public string IncidentId { get; set; }
+    public string DoneBy { get; set; }
+    public int HistoryEventType { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public pbc::MapField<string, string> NewValues { get; } = new pbc::MapField<string, string>();
+    public pbc::MapField<string, string> OldValues { get; } = new pbc::MapField<string, string>();
+  }
+
+  public sealed class CreateHistoryRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateHistoryRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryV0102DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public string Operation { get; set; } = "";
+    public string Description { get; set; } = "";
+    public string IncidentId { get; set; }
+    public string DoneBy { get; set; }
+    public int HistoryEventType { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public pbc::MapField<string, string> NewValues { get; } = new pbc::MapField<string, string>();
+    public pbc::MapField<string, string> OldValues { get; } = new pbc::MapField<string, string>();
+  }
+
+  public sealed class HistoryPageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HistoryPageResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+    public int HistoryEventType { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public pbc::MapField<string, string> NewValues { get; } = new pbc::MapField<string, string>();
+    public pbc::MapField<string, string> OldValues { get; } = new pbc::MapField<string, string>();
+  }
+
+  public sealed class HistoryListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HistoryListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryResV0102>();
+  }
+
+  public sealed class HistoryResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HistoryResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Operation { get; set; } = "";
+    public string Description { get; set; } = "";
+    public string IncidentId { get; set; }
+    public pbwkt::Timestamp OccuredOn { get; set; }
+    public string DoneBy { get; set; }
+    public int HistoryEventType { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public pbc::MapField<string, string> NewValues { get; } = new pbc::MapField<string, string>();
+    public pbc::MapField<string, string> OldValues { get; } = new pbc::MapField<string, string>();
+  }
+
+  public sealed class HistoryListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HistoryListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class HistoryResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HistoryResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryV0102DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class HistoryPageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HistoryPageResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HistoryPageResV0102 Data { get; set; }
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

@@ -113,4 +113,130 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     }
     #endregion
   }
+
+  #region Messages
+  public sealed class CreateResoulationItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateResoulationItemRequestV0102> {
+    public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationV0102DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    public string Title { get; set; } = "";
+    public string Content { get; set; } = "";
+    public string IncidentId { get; set; }
+    public string DomainId { get; set; }
+    public string SourceId { get; set; }
+    public string CategoryId { get; set; }
+    public string SubCategoryId { get; set; }
+  }
+
+  public sealed class UpdateResoulationItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateResoulationItemRequestV0102> {
+    public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationV0102DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Title { get; set; } = "";
+    public string Content { get; set; } = "";
+    public string IncidentId { get; set; }
+    public string DomainId { get; set; }
+    public string SourceId { get; set; }
+    public string CategoryId { get; set; }
+    public string SubCategoryId { get; set; }
+  }
+
+  public sealed class CreateResoulationRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateResoulationRequestV0102> {
+    public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string Title { get; set; } = "";
+    public string Content { get; set; } = "";
+    public string IncidentId { get; set; }
+    public string DomainId { get; set; }
+    public string SourceId { get; set; }
+    public string CategoryId { get; set; }
+    public string SubCategoryId { get; set; }
+  }
+
+  public sealed class UpdateResoulationRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateResoulationRequestV0102> {
+    public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Title { get; set; } = "";
+    public string Content { get; set; } = "";
+    public string IncidentId { get; set; }
+    public string DomainId { get; set; }
+    public string SourceId { get; set; }
+    public string CategoryId { get; set; }
+    public string SubCategoryId { get; set; }
+  }
+
+  public sealed class ResoulationPageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ResoulationPageResV0102> {
+    public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public global::Google.Protobuf.Collections.RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationResV0102> Items { get; } = new global::Google.Protobuf.Collections.RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+
+  public sealed class ResoulationListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ResoulationListResV0102> {
+    public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public global::Google.Protobuf.Collections.RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationResV0102> Items { get; } = new global::Google.Protobuf.Collections.RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationResV0102>();
+  }
+
+  public sealed class ResoulationResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ResoulationResV0102> {
+    public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationV0102DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Title { get; set; } = "";
+    public string Content { get; set; } = "";
+    public string IncidentId { get; set; }
+    public string DomainId { get; set; }
+    public string SourceId { get; set; }
+    public string CategoryId { get; set; }
+    public string SubCategoryId { get; set; }
+  }
+
+  public sealed class ResoulationListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ResoulationListResDtoMessageV0102> {
+    public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationListResV0102 Data { get; set; }
+    public global::Google.Protobuf.Collections.MapField<string, string> Errors { get; } = new global::Google.Protobuf.Collections.MapField<string, string>();
+    public string Title { get; set; }
+  }
+
+  public sealed class ResoulationResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ResoulationResDtoMessageV0102> {
+    public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationV0102DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationResV0102 Data { get; set; }
+    public global::Google.Protobuf.Collections.MapField<string, string> Errors { get; } = new global::Google.Protobuf.Collections.MapField<string, string>();
+    public string Title { get; set; }
+  }
+
+  public sealed class ResoulationPageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<ResoulationPageResDtoMessageV0102> {
+    public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationV0102DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public global::Google.Protobuf.Collections.MapField<string, string> Errors { get; } = new global::Google.Protobuf.Collections.MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.ResoulationPageResV0102 Data { get; set; }
+  }
+
+  #endregion
 }

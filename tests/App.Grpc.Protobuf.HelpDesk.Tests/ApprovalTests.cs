@@ -6,13 +6,6 @@ namespace App.Grpc.Protobuf.HelpDesk.Tests;
 
 public class ApprovalTests
 {
-    private static void AssertBytesAndJsonRoundTrip<T>(T message) where T : IMessage<T>, new()
-    {
-        var parser = new MessageParser<T>(() => new T());
-        Assert.Equal(message, parser.ParseFrom(message.ToByteArray()));
-        Assert.Equal(message, parser.ParseJson(JsonFormatter.Default.Format(message)));
-    }
-
     [Fact]
     public void ApprovalForIncidentRequestsAndPageEnvelopeComeBackEqual()
     {
@@ -40,10 +33,9 @@ public class ApprovalTests
             },
         };
 
-        AssertBytesAndJsonRoundTrip(create);
-        AssertBytesAndJsonRoundTrip(changeState);
-        AssertBytesAndJsonRoundTrip(page);
-        Assert.Equal(0, ChangeStateApprovalForIncidentRequestV0102.Parser.ParseFrom(changeState.ToByteArray()).IsApproveStatus);
+        RoundTrip.AssertBytesAndJson(create);
+        Assert.Equal(0, RoundTrip.AssertBytesAndJson(changeState).IsApproveStatus);
+        RoundTrip.AssertBytesAndJson(page);
 
         // The hand-written create request and the new create-item request have the same fields.
         var asItem = CreateApprovalForIncidentItemRequestV0102.Parser.ParseFrom(create.ToByteArray());
@@ -81,13 +73,11 @@ public class ApprovalTests
         Assert.False(asRequest.IsAprove);
         Assert.Null(asRequest.IsNotify);
         Assert.Equal(item, CreateApprovalForTechnicanItemRequestV0102.Parser.ParseFrom(asRequest.ToByteArray()));
-        AssertBytesAndJsonRoundTrip(item);
-        AssertBytesAndJsonRoundTrip(asRequest);
+        RoundTrip.AssertBytesAndJson(item);
+        RoundTrip.AssertBytesAndJson(asRequest);
 
-        AssertBytesAndJsonRoundTrip(page);
-        var pageBack = ApprovalForTechnicanPageResDtoMessageV0102.Parser.ParseFrom(page.ToByteArray());
+        var pageBack = RoundTrip.AssertBytesAndJson(page);
         Assert.Equal("unknown", pageBack.Errors["approvalId"]);
         Assert.Equal(page.Data.ToByteArray(), pageBack.Data.ToByteArray());
-        Assert.Equal(page.ToByteArray(), pageBack.ToByteArray());
     }
 }

@@ -10,6 +10,10 @@ public class SchemaTests
     [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.IncidentV0102Reflection))]
     [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.ApprovalforincidentV0102Reflection))]
     [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.ApprovalfortechnicanV0102Reflection))]
+    [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.ConversationV0102Reflection))]
+    [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.DomainV0102Reflection))]
+    [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.HistoryV0102Reflection))]
+    [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.ResoulationV0102Reflection))]
     public void ServiceDescriptorLoadsAndEveryMethodTypeHasItsClass(System.Type reflection)
     {
         var file = (FileDescriptor)reflection.GetProperty("Descriptor")!.GetValue(null)!;
