@@ -4,6 +4,7 @@
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
+using pbwkt = global::Google.Protobuf.WellKnownTypes;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
   /// <summary>Holder for reflection information generated from api/helpdesk/v0102/helpdesk-committee-v0102-dto.proto</summary>
@@ -120,6 +121,112 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     }
     #endregion
   }
+
+  #region Messages
+  public sealed class HelpDeskCommitteeMemberV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskCommitteeMemberV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskCommitteeV0102DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    public string Name { get; set; } = "";
+    public string MemberEmail { get; set; } = "";
+    public string Description { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+  }
+
+  public sealed class CreateHelpDeskCommitteeRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateHelpDeskCommitteeRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskCommitteeV0102DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public string Id { get; set; }
+    public string Name { get; set; } = "";
+    public string Description { get; set; }
+    public string StatusId { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteeMemberV0102> Members { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteeMemberV0102>();
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public pbwkt::Struct Properties { get; set; }
+  }
+
+  public sealed class UpdateHelpDeskCommitteeRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateHelpDeskCommitteeRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskCommitteeV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; } = "";
+    public string Description { get; set; }
+    public string StatusId { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteeMemberV0102> Members { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteeMemberV0102>();
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public pbwkt::Struct Properties { get; set; }
+  }
+
+  public sealed class HelpDeskCommitteeResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskCommitteeResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskCommitteeV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; } = "";
+    public string Description { get; set; }
+    public string StatusId { get; set; }
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteeMemberV0102> Members { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteeMemberV0102>();
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public pbwkt::Struct Properties { get; set; }
+  }
+
+  public sealed class HelpDeskCommitteeListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskCommitteeListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskCommitteeV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteeResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteeResV0102>();
+  }
+
+  public sealed class HelpDeskCommitteePageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskCommitteePageResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskCommitteeV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteeResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteeResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+
+  public sealed class HelpDeskCommitteeListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskCommitteeListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskCommitteeV0102DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteeListResV0102 Data { get; set; }
+  }
+
+  public sealed class HelpDeskCommitteeResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskCommitteeResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskCommitteeV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteeResV0102 Data { get; set; }
+  }
+
+  public sealed class HelpDeskCommitteePageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskCommitteePageResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskCommitteeV0102DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskCommitteePageResV0102 Data { get; set; }
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

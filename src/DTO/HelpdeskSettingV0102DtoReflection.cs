@@ -91,6 +91,95 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     #endregion
 
   }
+
+  #region Messages
+  public sealed class CreateHelpDeskSettingRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateHelpDeskSettingRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskSettingV0102DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    public string Name { get; set; } = "";
+    public string Description { get; set; }
+    public string Value { get; set; }
+  }
+
+  public sealed class UpdateHelpDeskSettingRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateHelpDeskSettingRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskSettingV0102DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; }
+    public string Description { get; set; }
+    public string Value { get; set; }
+  }
+
+  public sealed class HelpDeskSettingResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskSettingResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskSettingV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; } = "";
+    public string Description { get; set; }
+    public string Value { get; set; }
+  }
+
+  public sealed class HelpDeskSettingListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskSettingListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskSettingV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskSettingResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskSettingResV0102>();
+  }
+
+  public sealed class HelpDeskSettingPageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskSettingPageResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskSettingV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskSettingResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskSettingResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+
+  public sealed class HelpDeskSettingListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskSettingListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskSettingV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskSettingListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class HelpDeskSettingResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskSettingResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskSettingV0102DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskSettingResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class HelpDeskSettingPageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<HelpDeskSettingPageResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpdeskSettingV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskSettingPageResV0102 Data { get; set; }
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

@@ -159,6 +159,102 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     }
     #endregion
   }
+
+  #region Messages
+  public sealed class CreateIncidentServiceDetailRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateIncidentServiceDetailRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentservicedetailV0102DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    public string CategoryId { get; set; } = "";
+    public string IncidentId { get; set; } = "";
+    public string Port { get; set; }
+    public int? AnnualQuantity { get; set; }
+    public string TradeNameArabic { get; set; }
+    public string TradeNameEnglish { get; set; }
+    public string Usage { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskUnitOfMeasurement UnitOfMeasurement { get; set; }
+    public string HsCode { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskChemicalType ChemicalType { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskAuthorizationReportType AuthorizationReportType { get; set; }
+    public string ClearingAgentLicenseNumber { get; set; }
+    public string FromDate { get; set; }
+    public string ToDate { get; set; }
+  }
+
+  public sealed class IncidentServiceDetailResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentServiceDetailResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentservicedetailV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string CategoryId { get; set; } = "";
+    public string IncidentId { get; set; } = "";
+    public string Port { get; set; }
+    public int? AnnualQuantity { get; set; }
+    public string TradeNameArabic { get; set; }
+    public string TradeNameEnglish { get; set; }
+    public string Usage { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskUnitOfMeasurement UnitOfMeasurement { get; set; }
+    public string HsCode { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskChemicalType ChemicalType { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskAuthorizationReportType AuthorizationReportType { get; set; }
+    public string ClearingAgentLicenseNumber { get; set; }
+    public string FromDate { get; set; }
+    public string ToDate { get; set; }
+  }
+
+  public sealed class IncidentServiceDetailListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentServiceDetailListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentservicedetailV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentServiceDetailResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentServiceDetailResV0102>();
+  }
+
+  public sealed class IncidentServiceDetailPageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentServiceDetailPageResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentservicedetailV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentServiceDetailResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentServiceDetailResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+
+  public sealed class IncidentServiceDetailResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentServiceDetailResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentservicedetailV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentServiceDetailResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+  }
+
+  public sealed class IncidentServiceDetailListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentServiceDetailListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentservicedetailV0102DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentServiceDetailListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+  }
+
+  public sealed class IncidentServiceDetailPageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<IncidentServiceDetailPageResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentservicedetailV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.IncidentServiceDetailPageResV0102 Data { get; set; }
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

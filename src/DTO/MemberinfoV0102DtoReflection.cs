@@ -93,6 +93,76 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     #endregion
 
   }
+
+  #region Messages
+  public sealed class MemberInfoPageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<MemberInfoPageResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberinfoV0102DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberInfoResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberInfoResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+
+  public sealed class MemberInfoListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<MemberInfoListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberinfoV0102DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberInfoResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberInfoResV0102>();
+  }
+
+  public sealed class MemberInfoResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<MemberInfoResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberinfoV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string MemberRole { get; set; } = "";
+    public string RequesterId { get; set; }
+    public string TechnicanId { get; set; }
+    public bool? IsAdmin { get; set; }
+    public bool? IsTechnican { get; set; }
+    public bool? IsRequester { get; set; }
+    public bool? IsGhost { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string CompanyId { get; set; }
+    public bool? IsCIO { get; set; }
+  }
+
+  public sealed class MemberInfoListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<MemberInfoListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberinfoV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberInfoListResV0102 Data { get; set; }
+  }
+
+  public sealed class MemberInfoResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<MemberInfoResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberinfoV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberInfoResV0102 Data { get; set; }
+  }
+
+  public sealed class MemberInfoPageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<MemberInfoPageResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberinfoV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.MemberInfoPageResV0102 Data { get; set; }
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

@@ -116,6 +116,141 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     #endregion
 
   }
+
+  #region Messages
+  public sealed class CreateRequesterItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateRequesterItemRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterV0102DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    public string Name { get; set; }
+    public string Email { get; set; }
+    public string Phone { get; set; }
+    public string SiteId { get; set; }
+    public string DepartmentId { get; set; }
+    public string UserId { get; set; }
+    public string TimeConfigureId { get; set; }
+    public string CompanyId { get; set; }
+  }
+
+  public sealed class UpdateRequesterItemRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateRequesterItemRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterV0102DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; }
+    public string Email { get; set; }
+    public string Phone { get; set; }
+    public string SiteId { get; set; }
+    public string DepartmentId { get; set; }
+    public string UserId { get; set; }
+    public string TimeConfigureId { get; set; }
+    public string CompanyId { get; set; }
+  }
+
+  public sealed class CreateRequesterRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateRequesterRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public string Name { get; set; }
+    public string Email { get; set; }
+    public string Phone { get; set; }
+    public string SiteId { get; set; }
+    public string DepartmentId { get; set; }
+    public string UserId { get; set; }
+    public string TimeConfigureId { get; set; }
+    public string CompanyId { get; set; }
+  }
+
+  public sealed class UpdateRequesterRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateRequesterRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; }
+    public string Email { get; set; }
+    public string Phone { get; set; }
+    public string SiteId { get; set; }
+    public string DepartmentId { get; set; }
+    public string UserId { get; set; }
+    public string TimeConfigureId { get; set; }
+    public string CompanyId { get; set; }
+  }
+
+  public sealed class RequesterPageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RequesterPageResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+
+  public sealed class RequesterListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RequesterListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterResV0102>();
+  }
+
+  public sealed class RequesterResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RequesterResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterV0102DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; }
+    public string Email { get; set; }
+    public string Phone { get; set; }
+    public string SiteId { get; set; }
+    public string DepartmentId { get; set; }
+    public string UserId { get; set; }
+    public string TimeConfigureId { get; set; }
+    public string CompanyId { get; set; }
+  }
+
+  public sealed class RequesterListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RequesterListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class RequesterResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RequesterResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterV0102DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+    public bool HasTitle { get { return Title != null; } }
+    public void ClearTitle() { Title = null; }
+  }
+
+  public sealed class RequesterPageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RequesterPageResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterV0102DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesterPageResV0102 Data { get; set; }
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

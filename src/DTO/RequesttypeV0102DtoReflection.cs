@@ -106,6 +106,103 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     }
     #endregion
   }
+
+  #region Messages
+  public sealed class CreateRequestTypeRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<CreateRequestTypeRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesttypeV0102DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    public string Name { get; set; } = "";
+    public string Description { get; set; } = "";
+    public string AdditionalFields { get; set; }
+    public string FieldsConfig { get; set; }
+    public bool? EnableFieldsConfig { get; set; }
+    public int? TargetDueDays { get; set; }
+    public string TechnicianIds { get; set; }
+  }
+
+  public sealed class UpdateRequestTypeRequestV0102 : global::App.Grpc.Protobuf.DescriptorMessage<UpdateRequestTypeRequestV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesttypeV0102DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; } = "";
+    public string Description { get; set; } = "";
+    public string AdditionalFields { get; set; }
+    public string FieldsConfig { get; set; }
+    public bool? EnableFieldsConfig { get; set; }
+    public int? TargetDueDays { get; set; }
+    public string TechnicianIds { get; set; }
+  }
+
+  public sealed class RequestTypePageResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RequestTypePageResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesttypeV0102DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequestTypeResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequestTypeResV0102>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo { get; set; }
+  }
+
+  public sealed class RequestTypeListResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RequestTypeListResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesttypeV0102DtoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequestTypeResV0102> Items { get; } = new pbc::RepeatedField<global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequestTypeResV0102>();
+  }
+
+  public sealed class RequestTypeResV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RequestTypeResV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesttypeV0102DtoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    public string Id { get; set; } = "";
+    public string Name { get; set; } = "";
+    public string Description { get; set; } = "";
+    public string AdditionalFields { get; set; }
+    public string FieldsConfig { get; set; }
+    public bool? EnableFieldsConfig { get; set; }
+    public int? TargetDueDays { get; set; }
+    public string TechnicianIds { get; set; }
+  }
+
+  public sealed class RequestTypeListResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RequestTypeListResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesttypeV0102DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequestTypeListResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+  }
+
+  public sealed class RequestTypeResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RequestTypeResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesttypeV0102DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    public int Status { get; set; }
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequestTypeResV0102 Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+  }
+
+  public sealed class RequestTypePageResDtoMessageV0102 : global::App.Grpc.Protobuf.DescriptorMessage<RequestTypePageResDtoMessageV0102> {
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequesttypeV0102DtoReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.RequestTypePageResV0102 Data { get; set; }
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

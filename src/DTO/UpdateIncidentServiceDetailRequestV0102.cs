@@ -200,13 +200,13 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     /// <summary>Field number for the "UnitOfMeasurement" field.</summary>
     public const int UnitOfMeasurementFieldNumber = 9;
     /// <summary>
-    /// Undefined is the default. It is treated as "not set" by equality hashing, writing, sizing
+    /// Unspecified is the default. It is treated as "not set" by equality hashing, writing, sizing
     /// and merging.
     /// </summary>
-    private global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskUnitOfMeasurement unitOfMeasurement_ = global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskUnitOfMeasurement.Undefined;
+    private global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskUnitOfMeasurement unitOfMeasurement_ = global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskUnitOfMeasurement.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskUnitOfMeasurement UnitOfMeasurement {
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskUnitOfMeasurement UnitOfMeasurement {
       get { return unitOfMeasurement_; }
       set {
         unitOfMeasurement_ = value;
@@ -229,10 +229,10 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
 
     /// <summary>Field number for the "ChemicalType" field.</summary>
     public const int ChemicalTypeFieldNumber = 11;
-    private global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskChemicalType chemicalType_ = global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskChemicalType.Undefined;
+    private global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskChemicalType chemicalType_ = global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskChemicalType.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskChemicalType ChemicalType {
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskChemicalType ChemicalType {
       get { return chemicalType_; }
       set {
         chemicalType_ = value;
@@ -241,10 +241,10 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
 
     /// <summary>Field number for the "AuthorizationReportType" field.</summary>
     public const int AuthorizationReportTypeFieldNumber = 12;
-    private global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskAuthorizationReportType authorizationReportType_ = global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskAuthorizationReportType.Undefined;
+    private global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskAuthorizationReportType authorizationReportType_ = global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskAuthorizationReportType.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskAuthorizationReportType AuthorizationReportType {
+    public global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskAuthorizationReportType AuthorizationReportType {
       get { return authorizationReportType_; }
       set {
         authorizationReportType_ = value;
@@ -332,7 +332,7 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
-      // Fields that are empty, null or Undefined are skipped, so they contribute nothing to the
+      // Fields that are empty, null or Unspecified are skipped, so they contribute nothing to the
       // hash. This keeps the hash consistent with Equals for unset fields.
       int hash = 1;
       if (Id.Length != 0) hash ^= Id.GetHashCode();
@@ -344,10 +344,10 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
       if (tradeNameArabic_ != null) hash ^= TradeNameArabic.GetHashCode();
       if (tradeNameEnglish_ != null) hash ^= TradeNameEnglish.GetHashCode();
       if (usage_ != null) hash ^= Usage.GetHashCode();
-      if (UnitOfMeasurement != global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskUnitOfMeasurement.Undefined) hash ^= UnitOfMeasurement.GetHashCode();
+      if (UnitOfMeasurement != global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskUnitOfMeasurement.Unspecified) hash ^= UnitOfMeasurement.GetHashCode();
       if (hsCode_ != null) hash ^= HsCode.GetHashCode();
-      if (ChemicalType != global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskChemicalType.Undefined) hash ^= ChemicalType.GetHashCode();
-      if (AuthorizationReportType != global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskAuthorizationReportType.Undefined) hash ^= AuthorizationReportType.GetHashCode();
+      if (ChemicalType != global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskChemicalType.Unspecified) hash ^= ChemicalType.GetHashCode();
+      if (AuthorizationReportType != global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskAuthorizationReportType.Unspecified) hash ^= AuthorizationReportType.GetHashCode();
       if (clearingAgentLicenseNumber_ != null) hash ^= ClearingAgentLicenseNumber.GetHashCode();
       if (fromDate_ != null) hash ^= FromDate.GetHashCode();
       if (toDate_ != null) hash ^= ToDate.GetHashCode();
@@ -409,20 +409,20 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
       if (usage_ != null) {
         _single_usage_codec.WriteTagAndValue(ref output, Usage);
       }
-      // Undefined is never written. A reader sees it as the default, so the field reads back as
-      // Undefined.
-      if (UnitOfMeasurement != global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskUnitOfMeasurement.Undefined) {
+      // Unspecified is never written. A reader sees it as the default, so the field reads back as
+      // Unspecified.
+      if (UnitOfMeasurement != global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskUnitOfMeasurement.Unspecified) {
         output.WriteRawTag(72);
         output.WriteEnum((int) UnitOfMeasurement);
       }
       if (hsCode_ != null) {
         _single_hsCode_codec.WriteTagAndValue(ref output, HsCode);
       }
-      if (ChemicalType != global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskChemicalType.Undefined) {
+      if (ChemicalType != global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskChemicalType.Unspecified) {
         output.WriteRawTag(88);
         output.WriteEnum((int) ChemicalType);
       }
-      if (AuthorizationReportType != global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskAuthorizationReportType.Undefined) {
+      if (AuthorizationReportType != global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskAuthorizationReportType.Unspecified) {
         output.WriteRawTag(96);
         output.WriteEnum((int) AuthorizationReportType);
       }
@@ -473,16 +473,16 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
       if (usage_ != null) {
         size += _single_usage_codec.CalculateSizeWithTag(Usage);
       }
-      if (UnitOfMeasurement != global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskUnitOfMeasurement.Undefined) {
+      if (UnitOfMeasurement != global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskUnitOfMeasurement.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) UnitOfMeasurement);
       }
       if (hsCode_ != null) {
         size += _single_hsCode_codec.CalculateSizeWithTag(HsCode);
       }
-      if (ChemicalType != global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskChemicalType.Undefined) {
+      if (ChemicalType != global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskChemicalType.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ChemicalType);
       }
-      if (AuthorizationReportType != global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskAuthorizationReportType.Undefined) {
+      if (AuthorizationReportType != global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskAuthorizationReportType.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AuthorizationReportType);
       }
       if (clearingAgentLicenseNumber_ != null) {
@@ -548,9 +548,9 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
           Usage = other.Usage;
         }
       }
-      // Enum fields merge only when the source differs from Undefined. Undefined therefore cannot
-      // be used through merging to clear a value that is already set.
-      if (other.UnitOfMeasurement != global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskUnitOfMeasurement.Undefined) {
+      // Enum fields merge only when the source differs from Unspecified. Unspecified therefore
+      // cannot be used through merging to clear a value that is already set.
+      if (other.UnitOfMeasurement != global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskUnitOfMeasurement.Unspecified) {
         UnitOfMeasurement = other.UnitOfMeasurement;
       }
       if (other.hsCode_ != null) {
@@ -558,10 +558,10 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
           HsCode = other.HsCode;
         }
       }
-      if (other.ChemicalType != global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskChemicalType.Undefined) {
+      if (other.ChemicalType != global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskChemicalType.Unspecified) {
         ChemicalType = other.ChemicalType;
       }
-      if (other.AuthorizationReportType != global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskAuthorizationReportType.Undefined) {
+      if (other.AuthorizationReportType != global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskAuthorizationReportType.Unspecified) {
         AuthorizationReportType = other.AuthorizationReportType;
       }
       if (other.clearingAgentLicenseNumber_ != null) {
@@ -669,7 +669,7 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
           case 72: {
             // The cast keeps numbers the enum does not name, so values from a newer peer are
             // carried through instead of being rejected.
-            UnitOfMeasurement = (global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskUnitOfMeasurement) input.ReadEnum();
+            UnitOfMeasurement = (global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskUnitOfMeasurement) input.ReadEnum();
             break;
           }
           case 82: {
@@ -680,11 +680,11 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO {
             break;
           }
           case 88: {
-            ChemicalType = (global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskChemicalType) input.ReadEnum();
+            ChemicalType = (global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskChemicalType) input.ReadEnum();
             break;
           }
           case 96: {
-            AuthorizationReportType = (global::App.Grpc.Protobuf.HelpDesk.v0102.HelpDeskAuthorizationReportType) input.ReadEnum();
+            AuthorizationReportType = (global::App.Grpc.Protobuf.HelpDesk.v0102.DTO.HelpDeskAuthorizationReportType) input.ReadEnum();
             break;
           }
           case 106: {

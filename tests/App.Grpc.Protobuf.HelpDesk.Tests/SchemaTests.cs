@@ -14,6 +14,11 @@ public class SchemaTests
     [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.DomainV0102Reflection))]
     [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.HistoryV0102Reflection))]
     [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.ResoulationV0102Reflection))]
+    [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.HelpdeskCommitteeV0102Reflection))]
+    [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.HelpdeskSettingV0102Reflection))]
+    [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.RequesterV0102Reflection))]
+    [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.RequesttypeV0102Reflection))]
+    [InlineData(typeof(App.Grpc.Protobuf.HelpDesk.v0102.IncidentservicedetailV0102Reflection))]
     public void ServiceDescriptorLoadsAndEveryMethodTypeHasItsClass(System.Type reflection)
     {
         var file = (FileDescriptor)reflection.GetProperty("Descriptor")!.GetValue(null)!;
