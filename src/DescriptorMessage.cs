@@ -147,7 +147,9 @@ namespace App.Grpc.Protobuf {
           // Entries replace those with the same key.
           ((pbc::MapField<string, string>) current).MergeFrom((pbc::MapField<string, string>) value);
         } else if (field.IsRepeated) {
-          foreach (object item in (global::System.Collections.IList) value) {
+          // A copy of the items, so that a message merged into itself doubles its lists as protoc's
+          // code does instead of adding to the list it is walking.
+          foreach (object item in new global::System.Collections.ArrayList((global::System.Collections.IList) value)) {
             ((global::System.Collections.IList) current).Add(item);
           }
         } else if (other.IsSet(field, value)) {

@@ -69,6 +69,11 @@ public class DescriptorMessageTests
             Assert.Equal("3", message.Errors["b"]);
         }
         Assert.Equal(target, parsed);
+
+        // Merged into itself, a message doubles its lists, as protoc's code does.
+        var self = Page();
+        Assert.True(Task.Run(() => self.Data.MergeFrom(self.Data)).Wait(TimeSpan.FromSeconds(10)));
+        Assert.Equal(new[] { "1", "1" }, self.Data.Items.Select(i => i.Id));
     }
 
     [Fact]
