@@ -3,7 +3,7 @@ using Grpc.Core;
 
 namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO
 {
-    using pb = global::Google.Protobuf.Reflection;
+    using pbr = global::Google.Protobuf.Reflection;
     /// <summary>
     /// Numeric values are what travel on the wire, so renumbering or reusing a value silently
     /// changes the meaning of stored or in-flight messages; OriginalName keeps the proto name for
@@ -13,16 +13,16 @@ namespace App.Grpc.Protobuf.HelpDesk.v0102.DTO
       /// <summary>
       /// Zero is the proto3 default, so an unset or unrecognised field reads as Unspecified.
       /// </summary>
-      [pb::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_UNSPECIFIED")] Unspecified = 0,
-      [pb::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_IMPORT_PERMIT")] ImportPermit = 1,
-      [pb::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_CLEARING_AGENT_AUTHORIZATION")] ClearingAgentAuthorization = 2,
-      [pb::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_CUSTOM_PRINT")] CustomPrint = 3,
-      [pb::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_COLLECTION")] Collection = 4,
-      [pb::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_CERTIFICATE_OF_ORIGIN")] CertificateOfOrigin = 5,
-      [pb::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_SABER")] Saber = 6,
-      [pb::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_SHIPPING_DOCUMENTS_VERIFICATION")] ShippingDocumentsVerification = 7,
-      [pb::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_PROJECTS")] Projects = 8,
-      [pb::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_OTHERS")] Others = 9,
+      [pbr::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_UNSPECIFIED")] Unspecified = 0,
+      [pbr::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_IMPORT_PERMIT")] ImportPermit = 1,
+      [pbr::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_CLEARING_AGENT_AUTHORIZATION")] ClearingAgentAuthorization = 2,
+      [pbr::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_CUSTOM_PRINT")] CustomPrint = 3,
+      [pbr::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_COLLECTION")] Collection = 4,
+      [pbr::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_CERTIFICATE_OF_ORIGIN")] CertificateOfOrigin = 5,
+      [pbr::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_SABER")] Saber = 6,
+      [pbr::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_SHIPPING_DOCUMENTS_VERIFICATION")] ShippingDocumentsVerification = 7,
+      [pbr::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_PROJECTS")] Projects = 8,
+      [pbr::OriginalName("HELP_DESK_SERVICE_TYPE_ENUM_OTHERS")] Others = 9,
     }
 
 }
